@@ -21,8 +21,9 @@ namespace Blic01.Tests
                 Console.SetOut(original);
             }
 
-            string[] lines = output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
-            Assert.Equal(new[] { "Doe", "Matični Broj: 899234 | Ime: Marta | Prezime: Kovač | Spol: F" }, lines);
+            string expected = "Doe" + Environment.NewLine
+                + "Matični Broj: 899234 | Ime: Marta | Prezime: Kovač | Spol: F" + Environment.NewLine;
+            Assert.Equal(expected, output.ToString());
         }
 
         [Fact]
